@@ -1,0 +1,49 @@
+using System;
+using System.Windows.Forms;
+using System.Media;
+
+namespace ParkingCount
+{
+    public class PlayerWav
+    {
+        public static void EnteredError()
+        {
+            PayWav("djsb.wav");
+        }
+
+        public static void SuccessfulSignIn()
+        {
+            PayWav("qdcg.wav");
+        }
+
+        public static void ErrorSignIn()
+        {
+            PayWav("qdsb.wav");
+        }
+
+        public static void EnteredSuccessfully()
+        {
+            PayWav("zwlrcg.wav");
+        }
+
+        protected static void PayWav(string wavName)
+        {
+            // Any exception, such as a missing or unreadable file, is swallowed so playing a cue
+            // never throws to the caller.
+            try
+            {
+                // Sounds are resolved under res\song beside the executable, not the working
+                // directory.
+                String path = Application.StartupPath + "\\res\\song\\"+wavName;
+                SoundPlayer sp = new SoundPlayer(path);
+                sp.Load();
+                sp.PlayLooping();
+                sp.Play();
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+    }
+}
