@@ -77,15 +77,15 @@ namespace ParkingCount
             string xml = "";
             if (txtcustomerName.Text.Trim() != "")
             {
-                xml += "&customerName=" + txtcustomerName.Text.Trim(); 
+                xml += "&customerName=" + Uri.EscapeDataString(txtcustomerName.Text.Trim()); 
             }
             if (txtmemberNumber.Text.Trim() != "")
             {
-                xml += "&memberNumber=" + txtmemberNumber.Text.Trim() +"";
+                xml += "&memberNumber=" + Uri.EscapeDataString(txtmemberNumber.Text.Trim()) +"";
             }
             if (txtphone.Text.Trim() != "")
             {
-                xml += "&phone=" + txtphone .Text.Trim() + "" ; 
+                xml += "&phone=" + Uri.EscapeDataString(txtphone .Text.Trim()) + "" ; 
             }
             // Only the first page of 20 matches is requested. Each filter is appended only when
             // its box is not blank.

@@ -37,7 +37,6 @@ namespace ParkingCount
                 String path = Application.StartupPath + "\\res\\song\\"+wavName;
                 SoundPlayer sp = new SoundPlayer(path);
                 sp.Load();
-                sp.PlayLooping();
                 sp.Play();
             }
             catch (Exception)
