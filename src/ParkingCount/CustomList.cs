@@ -74,23 +74,23 @@ namespace ParkingCount
 
         private void  Setdataview()
         {
-            string xml = "";
+            string query = "";
             if (txtcustomerName.Text.Trim() != "")
             {
-                xml += "&customerName=" + Uri.EscapeDataString(txtcustomerName.Text.Trim()); 
+                query += "&customerName=" + Uri.EscapeDataString(txtcustomerName.Text.Trim()); 
             }
             if (txtmemberNumber.Text.Trim() != "")
             {
-                xml += "&memberNumber=" + Uri.EscapeDataString(txtmemberNumber.Text.Trim()) +"";
+                query += "&memberNumber=" + Uri.EscapeDataString(txtmemberNumber.Text.Trim()) +"";
             }
             if (txtphone.Text.Trim() != "")
             {
-                xml += "&phone=" + Uri.EscapeDataString(txtphone .Text.Trim()) + "" ; 
+                query += "&phone=" + Uri.EscapeDataString(txtphone .Text.Trim()) + "" ; 
             }
             // Only the first page of 20 matches is requested. Each filter is appended only when
             // its box is not blank.
-            string  url = _BaseStream.GetStream("/api/CustomerInfo/CheckoutCounteList?loginName=" + BaseSettimg.loginName + "&sign=" + BaseSettimg.sign + "&pageIndex=1&pageSize=20" + xml, BaseSettimg.token);
-            JObject obj = (JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(url);
+            string json = _BaseStream.GetStream("/api/CustomerInfo/CheckoutCounteList?loginName=" + BaseSettimg.loginName + "&sign=" + BaseSettimg.sign + "&pageIndex=1&pageSize=20" + query, BaseSettimg.token);
+            JObject obj = (JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(json);
             // A new table per search replaces the earlier results. Its column names must match the
             // grid columns' DataPropertyName. 会员折扣 has no column here and is hidden in the grid.
             dtCustomer = new DataTable();
@@ -108,18 +108,18 @@ namespace ParkingCount
                 {
                     // Result is read through its text, so it parses whether the service sends it
                     // as a nested object or as a JSON string.
-                    JObject objV1 = (JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(obj["Result"].ToString());
-                    JArray array = JArray.Parse(objV1["List"].ToString());
+                    JObject result = (JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(obj["Result"].ToString());
+                    JArray array = JArray.Parse(result["List"].ToString());
                     for (int num = 0; num < array.Count; num++)
                     {
                         DataRow dr = dtCustomer.NewRow();
-                        JObject objV2 = JObject.Parse(array[num].ToString());
-                        dr["id"] = objV2["id"].ToString();
-                        dr["姓名"] = objV2["customer_name"].ToString();
-                        dr["会员卡号"] = objV2["member_card_number"].ToString();
-                        dr["卡内余额"] = objV2["balance_crad"].ToString();
-                        dr["折扣比例"] = objV2["discount"].ToString();
-                        dr["手机号"] = objV2["phone"].ToString();
+                        JObject customer = JObject.Parse(array[num].ToString());
+                        dr["id"] = customer["id"].ToString();
+                        dr["姓名"] = customer["customer_name"].ToString();
+                        dr["会员卡号"] = customer["member_card_number"].ToString();
+                        dr["卡内余额"] = customer["balance_crad"].ToString();
+                        dr["折扣比例"] = customer["discount"].ToString();
+                        dr["手机号"] = customer["phone"].ToString();
                         dtCustomer.Rows.Add(dr);
                     }
                     dataGridView1.DataSource = dtCustomer;
