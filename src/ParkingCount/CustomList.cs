@@ -81,11 +81,11 @@ namespace ParkingCount
             }
             if (txtmemberNumber.Text.Trim() != "")
             {
-                query += "&memberNumber=" + Uri.EscapeDataString(txtmemberNumber.Text.Trim()) +"";
+                query += "&memberNumber=" + Uri.EscapeDataString(txtmemberNumber.Text.Trim());
             }
             if (txtphone.Text.Trim() != "")
             {
-                query += "&phone=" + Uri.EscapeDataString(txtphone .Text.Trim()) + "" ; 
+                query += "&phone=" + Uri.EscapeDataString(txtphone.Text.Trim()); 
             }
             // Only the first page of 20 matches is requested. Each filter is appended only when
             // its box is not blank.
@@ -172,8 +172,7 @@ namespace ParkingCount
                 // Store the clicked row's card number where the caller reads it after OK. A
                 // customer with an empty card number leaves this empty, so OK is refused.
                 BaseSettimg.member_card_number = this.dataGridView1.Rows[this.dataGridView1.CurrentRow.Index].Cells["会员卡号"].Value.ToString(); 
-                int index = dataGridView1.CurrentRow.Index;
-                this.dataGridView1.Rows[index].Cells[0].Value = true;
+                this.dataGridView1.Rows[this.dataGridView1.CurrentRow.Index].Cells[0].Value = true;
                 this.dataGridView1.Rows[this.dataGridView1.CurrentRow.Index].DefaultCellStyle.ForeColor = Color.Black;
                 this.dataGridView1.Rows[this.dataGridView1.CurrentRow.Index].DefaultCellStyle.BackColor = Color.Yellow;
             }  
