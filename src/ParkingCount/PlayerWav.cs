@@ -8,25 +8,25 @@ namespace ParkingCount
     {
         public static void EnteredError()
         {
-            PayWav("djsb.wav");
+            PlayWav("djsb.wav");
         }
 
         public static void SuccessfulSignIn()
         {
-            PayWav("qdcg.wav");
+            PlayWav("qdcg.wav");
         }
 
         public static void ErrorSignIn()
         {
-            PayWav("qdsb.wav");
+            PlayWav("qdsb.wav");
         }
 
         public static void EnteredSuccessfully()
         {
-            PayWav("zwlrcg.wav");
+            PlayWav("zwlrcg.wav");
         }
 
-        protected static void PayWav(string wavName)
+        protected static void PlayWav(string wavName)
         {
             // Any exception, such as a missing or unreadable file, is swallowed so playing a cue
             // never throws to the caller.
